@@ -1,6 +1,4 @@
-using HwpEngineWrapper;
 using System.Runtime.InteropServices;
-using System.Runtime.InteropServices.ComTypes;
 
 namespace HwpEngineWrapper
 {
